@@ -21,13 +21,15 @@ namespace zenrarix.Tests
         public void FourOperationsThenAnotherAnswerEnds()
         {
             string output = Run("12", "5", "+", "continue", "12", "5", "-", "continue",
-                                "12", "5", "*", "continue", "7", "2", "/", "no");
+                                "12", "5", "*", "continue", "7", "2", "/", "continue",
+                                "100000", "100000", "*", "no");
 
             Assert.Contains("12 + 5 =\n17\n", output);
             Assert.Contains("12 - 5 = \n7\n", output);
             Assert.Contains("12 * 5 = \n60\n", output);
             Assert.Contains("7 / 2 = \n3\n", output);
-            Assert.Equal(4, output.Split("Type \"continue \"to do another calculation").Length - 1);
+            Assert.Contains("100000 * 100000 = \n10000000000\n", output);
+            Assert.Equal(5, output.Split("Type \"continue \"to do another calculation").Length - 1);
         }
 
         [Fact]

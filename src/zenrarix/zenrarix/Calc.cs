@@ -4,25 +4,25 @@ namespace zenrarix.Calc
 {
     public class Calculator
     {
-        public static int Add(int x, int y)
+        public static long Add(long x, long y)
         {
             Console.WriteLine($"{x} + {y} =");
             return x + y;
         }
 
-        public static int Subtract(int x, int y)
+        public static long Subtract(long x, long y)
         {
             Console.WriteLine($"{x} - {y} = ");
             return x - y;
         }
 
-        public static int Multiply(int x, int y)
+        public static long Multiply(long x, long y)
         {
             Console.WriteLine($"{x} * {y} = ");
             return x * y;
         }
 
-        public static int Divide(int x, int y)
+        public static long Divide(long x, long y)
         {
             Console.WriteLine($"{x} / {y} = ");
             return x / y;

@@ -59,7 +59,7 @@ namespace zenrarix
 
 
                 if (choice == '+' || choice == '-' || choice == '*' || choice == '/')
-                { int result = 0;
+                { long result = 0;
 
                     switch (choice)
                     {
