@@ -43,9 +43,7 @@ namespace zenrarix
                 {
 
                     Console.WriteLine("Enter secoond number");
-                    var input = Console.ReadLine();
-                    bool success = int.TryParse(input, out num2);
-                    loop = !success;
+                    loop = !int.TryParse(Console.ReadLine(), out num2);
                 }
                 while (loop);
 
